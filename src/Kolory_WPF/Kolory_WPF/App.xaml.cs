@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace KoloryWPF
+{
+    public partial class App : Application
+    {
+    }
+}
