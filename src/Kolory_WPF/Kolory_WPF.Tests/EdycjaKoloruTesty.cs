@@ -42,7 +42,7 @@ namespace KoloryWPF.Tests
             edycja.B = 3;
 
             Assert.Equal(new byte[] { 1, 2, 3 }, new[] { edycja.R, edycja.G, edycja.B });
-            Assert.Equal(new[] { "R", "G", "B" }, nazwy);
+            Assert.Equal(new[] { "R", "Kolor", "G", "Kolor", "B", "Kolor" }, nazwy);
         }
 
         [Fact]

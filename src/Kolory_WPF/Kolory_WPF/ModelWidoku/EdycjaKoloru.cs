@@ -11,18 +11,22 @@ namespace KoloryWPF.ModelWidoku
         public byte R
         {
             set
-            {model.R = value; onPropertyChanged("R");}
+            {model.R = value; onPropertyChanged("R"); onPropertyChanged("Kolor");}
             get{return model.R;}
         }
         public byte G
         {
-            set { model.G = value; onPropertyChanged("G"); }
+            set { model.G = value; onPropertyChanged("G"); onPropertyChanged("Kolor"); }
             get { return model.G; }
         }
         public byte B
         {
-            set { model.B = value; onPropertyChanged("B"); }
+            set { model.B = value; onPropertyChanged("B"); onPropertyChanged("Kolor"); }
             get { return model.B; }
+        }
+        public System.Windows.Media.Color Kolor
+        {
+            get { return System.Windows.Media.Color.FromRgb(model.R, model.G, model.B); }
         }
 
         ICommand resetuj;
