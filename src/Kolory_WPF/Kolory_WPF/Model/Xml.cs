@@ -23,10 +23,10 @@ namespace KoloryWPF.Model
         {
             try
             {
-                XDocument xdokuent = XDocument.Load(nazwaPliku);
-                byte r = byte.Parse(xdokuent.Root.Element("R").Value);
-                byte g = byte.Parse(xdokuent.Root.Element("G").Value);
-                byte b = byte.Parse(xdokuent.Root.Element("B").Value);
+                XDocument xdokument = XDocument.Load(nazwaPliku);
+                byte r = byte.Parse(xdokument.Root.Element("R").Value);
+                byte g = byte.Parse(xdokument.Root.Element("G").Value);
+                byte b = byte.Parse(xdokument.Root.Element("B").Value);
                 Kolor model = new Kolor()
                 {
                     R = r,
