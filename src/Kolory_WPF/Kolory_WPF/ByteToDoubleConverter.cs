@@ -13,7 +13,7 @@ namespace KoloryWPF
             byte st = (byte)value;
             return (double)st;
         }
-        // 2. Convert from a target back to source.
+        // Convert from a target back to source.
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             double db = (double)value;
